@@ -39,6 +39,10 @@ namespace Talneren.Approval
     {
     }
 
+    public interface IGroup : IEntity
+    {
+    }
+
     public interface IDocument : IEntity
     {
         DocumentStatus Status { get; set; }
