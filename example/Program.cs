@@ -11,7 +11,17 @@ namespace Example
             {
                 return ApprovalExample.Run(args.Skip(1).ToArray());
             }
+            if (args.Length == 4 && args[1] == "search-settings")
+            {
+                return SearchCommands.SaveSettings(PlatformDatabase.Open(args[0]), args[2], args[3]);
+            }
+            if (args.Length == 5 && args[1] == "search")
+            {
+                return SearchCommands.Search(PlatformDatabase.Open(args[0]), args[2], args[3], int.Parse(args[4]));
+            }
             Console.Error.WriteLine("usage: approval [parallel] <decision>...");
+            Console.Error.WriteLine("       <database file> search-settings <schema> <settings json>");
+            Console.Error.WriteLine("       <database file> search <query> <schema> <count>");
             return 1;
         }
     }
