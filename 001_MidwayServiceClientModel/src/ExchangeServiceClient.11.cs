@@ -2,8 +2,6 @@ namespace Midway.ServiceClient.Model {
     using System;
 	
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ExchangeServiceClient : System.ServiceModel.ClientBase<IExchangeService>, IExchangeService {
         
         private void OnRegisterCompleted(object state) {

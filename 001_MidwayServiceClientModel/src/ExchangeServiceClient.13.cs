@@ -4,8 +4,6 @@ namespace Midway.ServiceClient.Model {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class ExchangeServiceClient : ClientBase<IExchangeService>, IExchangeService {
         public void GetOrganizationPromoCodeListAsync(string authToken, string boxId, object userState) {
             if ((this.onBeginGetOrganizationPromoCodeListDelegate == null)) {

@@ -787,5 +787,192 @@ namespace Midway.ServiceClient.Model
         // The result must be passed to the matching End call to get the info or the fault.
         return base.Channel.BeginGetCertificateIssueShortInfo(authToken, boxId, certificateIssueRequestId, callback, asyncState);
     }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public Midway.ObjectModel.CertificateIssueShortInfo EndGetCertificateIssueShortInfo(System.IAsyncResult result)
+    {
+        return base.Channel.EndGetCertificateIssueShortInfo(result);
+    }
+    
+    private System.IAsyncResult OnBeginGetCertificateIssueShortInfo(object[] inValues, System.AsyncCallback callback, object asyncState)
+    {
+        string authToken = ((string)(inValues[0]));
+        string boxId = ((string)(inValues[1]));
+        string certificateIssueRequestId = ((string)(inValues[2]));
+        return this.BeginGetCertificateIssueShortInfo(authToken, boxId, certificateIssueRequestId, callback, asyncState);
+    }
+    
+    private object[] OnEndGetCertificateIssueShortInfo(System.IAsyncResult result)
+    {
+        Midway.ObjectModel.CertificateIssueShortInfo retVal = this.EndGetCertificateIssueShortInfo(result);
+        return new object[] {
+                retVal};
+    }
+    
+    private void OnGetCertificateIssueShortInfoCompleted(object state)
+    {
+        if ((this.GetCertificateIssueShortInfoCompleted != null))
+        {
+            System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs)(state));
+            this.GetCertificateIssueShortInfoCompleted(this, new GetCertificateIssueShortInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+        }
+    }
+    
+    public void GetCertificateIssueShortInfoAsync(string authToken, string boxId, string certificateIssueRequestId)
+    {
+        this.GetCertificateIssueShortInfoAsync(authToken, boxId, certificateIssueRequestId, null);
+    }
+    
+    public void GetCertificateIssueShortInfoAsync(string authToken, string boxId, string certificateIssueRequestId, object userState)
+    {
+        if ((this.onBeginGetCertificateIssueShortInfoDelegate == null))
+        {
+            this.onBeginGetCertificateIssueShortInfoDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.BeginOperationDelegate(this.OnBeginGetCertificateIssueShortInfo);
+        }
+        if ((this.onEndGetCertificateIssueShortInfoDelegate == null))
+        {
+            this.onEndGetCertificateIssueShortInfoDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.EndOperationDelegate(this.OnEndGetCertificateIssueShortInfo);
+        }
+        if ((this.onGetCertificateIssueShortInfoCompletedDelegate == null))
+        {
+            this.onGetCertificateIssueShortInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCertificateIssueShortInfoCompleted);
+        }
+        this.InvokeAsync(this.onBeginGetCertificateIssueShortInfoDelegate, new object[] {
+                    authToken,
+                    boxId,
+                    certificateIssueRequestId}, this.onEndGetCertificateIssueShortInfoDelegate, this.onGetCertificateIssueShortInfoCompletedDelegate, userState);
+    }
+
+    public Midway.ObjectModel.CertificateIssueInfo GetCertificateIssueInfo(string authToken, string boxId, string certificateIssueRequestId, Midway.ObjectModel.CertificateIssueInfoGettingSettings settings)
+    {
+        return base.Channel.GetCertificateIssueInfo(authToken, boxId, certificateIssueRequestId, settings);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public System.IAsyncResult BeginGetCertificateIssueInfo(string authToken, string boxId, string certificateIssueRequestId, Midway.ObjectModel.CertificateIssueInfoGettingSettings settings, System.AsyncCallback callback, object asyncState)
+    {
+        return base.Channel.BeginGetCertificateIssueInfo(authToken, boxId, certificateIssueRequestId, settings, callback, asyncState);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public Midway.ObjectModel.CertificateIssueInfo EndGetCertificateIssueInfo(System.IAsyncResult result)
+    {
+        return base.Channel.EndGetCertificateIssueInfo(result);
+    }
+    
+    private System.IAsyncResult OnBeginGetCertificateIssueInfo(object[] inValues, System.AsyncCallback callback, object asyncState)
+    {
+        string authToken = ((string)(inValues[0]));
+        string boxId = ((string)(inValues[1]));
+        string certificateIssueRequestId = ((string)(inValues[2]));
+        Midway.ObjectModel.CertificateIssueInfoGettingSettings settings = ((Midway.ObjectModel.CertificateIssueInfoGettingSettings)(inValues[3]));
+        return this.BeginGetCertificateIssueInfo(authToken, boxId, certificateIssueRequestId, settings, callback, asyncState);
+    }
+    
+    private object[] OnEndGetCertificateIssueInfo(System.IAsyncResult result)
+    {
+        Midway.ObjectModel.CertificateIssueInfo retVal = this.EndGetCertificateIssueInfo(result);
+        return new object[] {
+                retVal};
+    }
+    
+    private void OnGetCertificateIssueInfoCompleted(object state)
+    {
+        if ((this.GetCertificateIssueInfoCompleted != null))
+        {
+            System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs)(state));
+            this.GetCertificateIssueInfoCompleted(this, new GetCertificateIssueInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+        }
+    }
+    
+    public void GetCertificateIssueInfoAsync(string authToken, string boxId, string certificateIssueRequestId, Midway.ObjectModel.CertificateIssueInfoGettingSettings settings)
+    {
+        this.GetCertificateIssueInfoAsync(authToken, boxId, certificateIssueRequestId, settings, null);
+    }
+    
+    public void GetCertificateIssueInfoAsync(string authToken, string boxId, string certificateIssueRequestId, Midway.ObjectModel.CertificateIssueInfoGettingSettings settings, object userState)
+    {
+        if ((this.onBeginGetCertificateIssueInfoDelegate == null))
+        {
+            this.onBeginGetCertificateIssueInfoDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.BeginOperationDelegate(this.OnBeginGetCertificateIssueInfo);
+        }
+        if ((this.onEndGetCertificateIssueInfoDelegate == null))
+        {
+            this.onEndGetCertificateIssueInfoDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.EndOperationDelegate(this.OnEndGetCertificateIssueInfo);
+        }
+        if ((this.onGetCertificateIssueInfoCompletedDelegate == null))
+        {
+            this.onGetCertificateIssueInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCertificateIssueInfoCompleted);
+        }
+        this.InvokeAsync(this.onBeginGetCertificateIssueInfoDelegate, new object[] {
+                    authToken,
+                    boxId,
+                    certificateIssueRequestId,
+                    settings}, this.onEndGetCertificateIssueInfoDelegate, this.onGetCertificateIssueInfoCompletedDelegate, userState);
+    }
+
+    public Midway.ObjectModel.SimpleSignatureAvailabilityCheckingResponse CheckSimpleSignatureAvailability(Midway.ObjectModel.EmployeeOperationCredentials credentials, Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest request)
+    {
+        return base.Channel.CheckSimpleSignatureAvailability(credentials, request);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public System.IAsyncResult BeginCheckSimpleSignatureAvailability(Midway.ObjectModel.EmployeeOperationCredentials credentials, Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest request, System.AsyncCallback callback, object asyncState)
+    {
+        return base.Channel.BeginCheckSimpleSignatureAvailability(credentials, request, callback, asyncState);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public Midway.ObjectModel.SimpleSignatureAvailabilityCheckingResponse EndCheckSimpleSignatureAvailability(System.IAsyncResult result)
+    {
+        return base.Channel.EndCheckSimpleSignatureAvailability(result);
+    }
+    
+    private System.IAsyncResult OnBeginCheckSimpleSignatureAvailability(object[] inValues, System.AsyncCallback callback, object asyncState)
+    {
+        Midway.ObjectModel.EmployeeOperationCredentials credentials = ((Midway.ObjectModel.EmployeeOperationCredentials)(inValues[0]));
+        Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest request = ((Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest)(inValues[1]));
+        return this.BeginCheckSimpleSignatureAvailability(credentials, request, callback, asyncState);
+    }
+    
+    private object[] OnEndCheckSimpleSignatureAvailability(System.IAsyncResult result)
+    {
+        Midway.ObjectModel.SimpleSignatureAvailabilityCheckingResponse retVal = this.EndCheckSimpleSignatureAvailability(result);
+        return new object[] {
+                retVal};
+    }
+    
+    private void OnCheckSimpleSignatureAvailabilityCompleted(object state)
+    {
+        if ((this.CheckSimpleSignatureAvailabilityCompleted != null))
+        {
+            System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.InvokeAsyncCompletedEventArgs)(state));
+            this.CheckSimpleSignatureAvailabilityCompleted(this, new CheckSimpleSignatureAvailabilityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+        }
+    }
+    
+    public void CheckSimpleSignatureAvailabilityAsync(Midway.ObjectModel.EmployeeOperationCredentials credentials, Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest request)
+    {
+        this.CheckSimpleSignatureAvailabilityAsync(credentials, request, null);
+    }
+    
+    public void CheckSimpleSignatureAvailabilityAsync(Midway.ObjectModel.EmployeeOperationCredentials credentials, Midway.ObjectModel.SimpleSignatureAvailabilityCheckingRequest request, object userState)
+    {
+        if ((this.onBeginCheckSimpleSignatureAvailabilityDelegate == null))
+        {
+            this.onBeginCheckSimpleSignatureAvailabilityDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.BeginOperationDelegate(this.OnBeginCheckSimpleSignatureAvailability);
+        }
+        if ((this.onEndCheckSimpleSignatureAvailabilityDelegate == null))
+        {
+            this.onEndCheckSimpleSignatureAvailabilityDelegate = new System.ServiceModel.ClientBase<Midway.ServiceClient.Model.IExchangeService>.EndOperationDelegate(this.OnEndCheckSimpleSignatureAvailability);
+        }
+        if ((this.onCheckSimpleSignatureAvailabilityCompletedDelegate == null))
+        {
+            this.onCheckSimpleSignatureAvailabilityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCheckSimpleSignatureAvailabilityCompleted);
+        }
+        this.InvokeAsync(this.onBeginCheckSimpleSignatureAvailabilityDelegate, new object[] {
+                    credentials,
+                    request}, this.onEndCheckSimpleSignatureAvailabilityDelegate, this.onCheckSimpleSignatureAvailabilityCompletedDelegate, userState);
+    }
   }
 }

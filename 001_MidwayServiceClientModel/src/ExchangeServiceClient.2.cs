@@ -11,30 +11,6 @@ namespace Midway.ServiceClient.Model {
         }
         
         /// <summary>
-        /// Picks one named endpoint from configuration. Use this when the configuration declares
-        /// several endpoints for the same contract.
-        /// </summary>
-        public ExchangeServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Takes binding and behaviors from the named configuration entry but uses the given
-        /// address instead of the configured one.
-        /// </summary>
-        public ExchangeServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Same as the string overload, but the address is already an EndpointAddress, so it can
-        /// also carry identity and headers.
-        /// </summary>
-        public ExchangeServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
         /// Needs no configuration file; the caller supplies both the binding and the address in
         /// code.
         /// </summary>

@@ -1,8 +1,6 @@
 namespace Midway.ServiceClient.Model
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ExchangeServiceClient : System.ServiceModel.ClientBase<IExchangeService>, IExchangeService
     {
         public void AuthenticateWithCertificate2Async(string certHash, string applicationId, object userState)
