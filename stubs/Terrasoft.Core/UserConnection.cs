@@ -14,14 +14,14 @@ namespace Terrasoft.Core
     public class UserConnection
     {
         // The platform's tables in their plainest form, with only the columns the parts use;
-        // ids are lower-case Guid text. AccountFile, ContactFile and DocumentFile are the file
-        // tables that search looks in.
+        // ids are lower-case Guid text, and an account's codes are empty text, never null, as on
+        // the platform. AccountFile, ContactFile and DocumentFile are the file tables that search
+        // looks in.
         private const string PlatformTables = @"
 CREATE TABLE Contact (Id TEXT PRIMARY KEY NOT NULL, Name TEXT);
 CREATE TABLE SysAdminUnit (Id TEXT PRIMARY KEY NOT NULL, Name TEXT NOT NULL UNIQUE, ContactId TEXT, TimeZoneId TEXT);
-CREATE TABLE Account (Id TEXT PRIMARY KEY NOT NULL, Name TEXT, Inn TEXT, Kpp TEXT);
-CREATE TABLE Document (Id TEXT PRIMARY KEY NOT NULL, Number TEXT, AccountId TEXT, TypeId TEXT, OwnerId TEXT,
-    SynerdocsDocumentId TEXT, SignedInSynerdocs INTEGER NOT NULL DEFAULT 0);
+CREATE TABLE Account (Id TEXT PRIMARY KEY NOT NULL, Name TEXT, Inn TEXT NOT NULL DEFAULT '', Kpp TEXT NOT NULL DEFAULT '');
+CREATE TABLE Document (Id TEXT PRIMARY KEY NOT NULL, Number TEXT, AccountId TEXT, TypeId TEXT, OwnerId TEXT);
 CREATE TABLE AccountFile (Id TEXT PRIMARY KEY NOT NULL, AccountId TEXT, Name TEXT, Data BLOB, TypeId TEXT);
 CREATE TABLE ContactFile (Id TEXT PRIMARY KEY NOT NULL, ContactId TEXT, Name TEXT, Data BLOB, TypeId TEXT);
 CREATE TABLE DocumentFile (Id TEXT PRIMARY KEY NOT NULL, DocumentId TEXT, Name TEXT, Data BLOB, TypeId TEXT);

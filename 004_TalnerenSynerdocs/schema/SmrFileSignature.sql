@@ -1,0 +1,1 @@
+CREATE TABLE SmrFileSignature (Id TEXT PRIMARY KEY NOT NULL, FileId TEXT, Data BLOB, CertData BLOB);

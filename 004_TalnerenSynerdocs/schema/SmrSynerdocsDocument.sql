@@ -1,0 +1,2 @@
+ALTER TABLE Document ADD COLUMN SynerdocsDocumentId TEXT;
+ALTER TABLE Document ADD COLUMN SignedInSynerdocs INTEGER NOT NULL DEFAULT 0;

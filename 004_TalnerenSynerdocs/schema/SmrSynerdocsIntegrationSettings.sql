@@ -1,0 +1,11 @@
+CREATE TABLE SmrSynerdocsIntegrationSettings (
+    Id TEXT PRIMARY KEY NOT NULL,
+    TIPColumn TEXT NOT NULL DEFAULT '',
+    KPPColumn TEXT NOT NULL DEFAULT '',
+    APIKey TEXT NOT NULL DEFAULT '',
+    UserName TEXT NOT NULL DEFAULT '',
+    UserPassword TEXT NOT NULL DEFAULT '',
+    Url TEXT NOT NULL DEFAULT '',
+    UploadForLastDays INTEGER NOT NULL DEFAULT 0,
+    OwnerId TEXT
+);
