@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 namespace Midway.ObjectModel
 {
-
     public class AdministratorAuthorityUpdatingResponse
     {
     }
@@ -697,31 +696,26 @@ namespace Midway.ObjectModel
     public class WorksTransferSeller
     {
     }
-
 }
 
 namespace Midway.ObjectModel.Common
 {
-
     public class FetchingSettings
     {
     }
-
 }
 
 namespace Midway.ObjectModel.Exceptions
 {
-
+    // No member is 0, so a fault code that the enum does not name is not read as one of them.
     public enum ServiceErrorCode
     {
         BadPriorSignaturesValues = 1
     }
-
 }
 
 namespace Midway.ObjectModel.Utility
 {
-
     public class AllEnumValuesRequest
     {
     }
@@ -741,5 +735,4 @@ namespace Midway.ObjectModel.Utility
     public class SpecifiedEnumValuesRequest
     {
     }
-
 }
