@@ -36,7 +36,7 @@ namespace Tests
                 throw new InvalidOperationException("SSL_CERT_FILE must name the replacement's certificate: run the tests through .ci/run");
             }
             _directory = Directory.CreateTempSubdirectory("exchange").FullName;
-            var statePath = Path.Combine(_directory, "state.json");
+            var statePath = StatePath = Path.Combine(_directory, "state.json");
             File.WriteAllText(statePath, State);
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -58,6 +58,8 @@ namespace Tests
         }
 
         public string Url { get; private set; }
+
+        public string StatePath { get; private set; }
 
         public void Dispose()
         {
