@@ -9,7 +9,7 @@ namespace Tests
     /// <summary>
     /// Starts the exchange replacement (stubs/ExchangeService) on a free localhost port over a new
     /// state file. It serves the certificate named by SSL_CERT_FILE, making it there when missing, so
-    /// the certificate this process trusts is the one it serves (.ci/run sets the variable).
+    /// the certificate this process trusts is the one it serves (the README's test command sets the variable).
     /// </summary>
     public sealed class ExchangeServiceFixture : IDisposable
     {
@@ -33,7 +33,7 @@ namespace Tests
             var certificate = Environment.GetEnvironmentVariable("SSL_CERT_FILE");
             if (string.IsNullOrEmpty(certificate))
             {
-                throw new InvalidOperationException("SSL_CERT_FILE must name the replacement's certificate: run the tests through .ci/run");
+                throw new InvalidOperationException("SSL_CERT_FILE must name the replacement's certificate: run the tests with the README's test command");
             }
             _directory = Directory.CreateTempSubdirectory("exchange").FullName;
             var statePath = StatePath = Path.Combine(_directory, "state.json");
@@ -52,7 +52,7 @@ namespace Tests
             if (!line.Wait(TimeSpan.FromSeconds(60)) || line.Result == null)
             {
                 Dispose();
-                throw new InvalidOperationException("the exchange replacement did not start (its error is above); run the tests through .ci/run");
+                throw new InvalidOperationException("the exchange replacement did not start (its error is above); run the tests with the README's test command");
             }
             Url = "https://localhost:" + port + "/ExchangeService.svc";
         }
