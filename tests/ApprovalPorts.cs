@@ -12,6 +12,7 @@ namespace Tests
         public readonly List<string> Calls = new List<string>();
         public readonly TestDocument Document = new TestDocument();
         public int LastCycle;
+        public string FailingStep;
 
         public ApprovalEngine Engine()
         {
@@ -23,7 +24,12 @@ namespace Tests
             return new TestActivity { ApprovalElement = element, Document = Document };
         }
 
-        public void CreateRouteActivities(IApprovalElement element) => Calls.Add("activity " + element.Title);
+        public void CreateRouteActivities(IApprovalElement element)
+        {
+            if (element.Title == FailingStep)
+                throw new InvalidOperationException("no activity for " + element.Title);
+            Calls.Add("activity " + element.Title);
+        }
         public IActivity CreateToWorkActivity(string comment)
         {
             Calls.Add("to-work " + comment);

@@ -87,6 +87,17 @@ namespace Tests
             Assert.Equal(parallel ? new[] { "activity a", "activity b" } : new[] { "activity a" }, _ports.Calls);
         }
 
+        [Fact]
+        public void FailedParallelSiblingStartIsReportedAndStartsNoStepTwice()
+        {
+            var r = TestRoute.Parallel(true);
+            _ports.FailingStep = "b";
+
+            Assert.Throws<InvalidOperationException>(() => _engine.StartFrom(r.A));
+
+            Assert.Equal(new[] { "activity a" }, _ports.Calls);
+        }
+
         [Theory]
         [InlineData(ApprovalStatus.InProcess, true, false)]
         [InlineData(ApprovalStatus.NotApproved, false, false)]

@@ -16,7 +16,8 @@ namespace Tests
         private const string State = @"{
   ""accounts"": [
     { ""login"": ""alpha"", ""password"": ""alpha-pass"", ""apiKey"": ""alpha-key"", ""box"": ""box-alpha"" },
-    { ""login"": ""beta"", ""password"": ""beta-pass"", ""apiKey"": ""beta-key"", ""box"": ""box-beta"" }
+    { ""login"": ""beta"", ""password"": ""beta-pass"", ""apiKey"": ""beta-key"", ""box"": ""box-beta"" },
+    { ""login"": ""gamma"", ""password"": ""gamma-pass"", ""apiKey"": ""gamma-key"" }
   ],
   ""organizations"": [
     { ""box"": ""box-alpha"", ""inn"": ""7701000001"", ""kpp"": ""770101001"", ""name"": ""Alpha"" },

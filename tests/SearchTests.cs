@@ -109,7 +109,9 @@ namespace Tests
             Assert.Equal(found.Id, data.ColumnValues["Id"]);
             Assert.Equal("contract.pdf", data.ColumnValues["Name"]);
             Assert.Same(parent, data.ColumnValues[schemaName]);
-            Assert.Equal(1, GlobalSearchResultConverter.GetGroupedSections(searchResult, schemaName)[0].Count);
+            var group = Assert.Single(GlobalSearchResultConverter.GetGroupedSections(searchResult, schemaName));
+            Assert.Equal(1, group.Count);
+            Assert.Equal(entityName, group.Type);
         }
     }
 }

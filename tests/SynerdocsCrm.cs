@@ -86,18 +86,26 @@ namespace Tests
         }
 
         /// <summary>
-        /// A detached CMS signature over the content with a self-signed certificate made here.
+        /// A detached CMS signature over the content with a certificate made here by a CA made here;
+        /// the envelope carries no certificate, the signer's, or the signer's and then the CA's.
         /// </summary>
-        public static byte[] Sign(byte[] content, out byte[] certificate)
+        public static byte[] Sign(byte[] content, out byte[] certificate, X509IncludeOption certificates = X509IncludeOption.EndCertOnly)
         {
+            using (var caKey = RSA.Create(2048))
             using (var key = RSA.Create(2048))
             {
+                var caRequest = new CertificateRequest("CN=Counterparty CA", caKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
                 var request = new CertificateRequest("CN=Counterparty", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                using (var signer = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1)))
+                using (var ca = caRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-2), DateTimeOffset.UtcNow.AddDays(2)))
+                using (var signer = request.Create(ca, DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1), new byte[] { 1 }).CopyWithPrivateKey(key))
                 {
                     certificate = signer.RawData;
                     var cms = new SignedCms(new ContentInfo(content), true);
-                    cms.ComputeSignature(new CmsSigner(signer) { IncludeOption = X509IncludeOption.EndCertOnly });
+                    var cmsSigner = new CmsSigner(signer) { IncludeOption = certificates };
+                    if (certificates == X509IncludeOption.WholeChain)
+                        cmsSigner.Certificates.Add(ca);
+                    cms.ComputeSignature(cmsSigner);
                     return cms.Encode();
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.Json.Nodes;
 using Talneren.Synerdocs;
@@ -75,6 +76,7 @@ namespace Tests
         [InlineData("DELETE FROM SmrEntityMainFile", Error.FileNotFound, null)]
         [InlineData("UPDATE SmrSynerdocsIntegrationSettings SET UserPassword = 'wrong'", Error.LoginFailed, null)]
         [InlineData("UPDATE Account SET Inn = '7709999999'", Error.EmptyOrganization, null)]
+        [InlineData("UPDATE SmrSynerdocsIntegrationSettings SET UserName = 'gamma', UserPassword = 'gamma-pass', APIKey = 'gamma-key'", Error.BoxNotFound, null)]
         [InlineData("UPDATE DocumentFile SET Data = X'00'", (Error)0, "The signature does not verify against the content of E-1.txt")]
         [InlineData("UPDATE SmrSynerdocsIntegrationSettings SET Url = 'https://localhost:1/ExchangeService.svc'", (Error)0, "")]
         public void SendDocument_GivesAnErrorResultForEachFailedStep(string fault, Error errorCode, string message)
@@ -134,13 +136,15 @@ namespace Tests
         /// a signed send is Signed at once, with the sign alpha already holds.
         /// </summary>
         [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void Import_OnSigning_FlagsTheDocument_RemindsItsOwner_AndStoresTheSignatureOnce(bool sentSigned)
+        [InlineData(false, X509IncludeOption.EndCertOnly)]
+        [InlineData(false, X509IncludeOption.WholeChain)]
+        [InlineData(false, X509IncludeOption.None)]
+        [InlineData(true, X509IncludeOption.EndCertOnly)]
+        public void Import_OnSigning_FlagsTheDocument_RemindsItsOwner_AndStoresTheSignatureOnce(bool sentSigned, X509IncludeOption certificates)
         {
             var content = Encoding.UTF8.GetBytes("delivery act");
             byte[] certificate;
-            var sign = SynerdocsCrm.Sign(content, out certificate);
+            var sign = SynerdocsCrm.Sign(content, out certificate, certificates);
             var serviceId = SendToBeta("D-4", content, sentSigned ? new[] { sign } : new byte[0][]);
             var crm = sentSigned ? _alpha : _beta;
             if (!sentSigned)
@@ -161,7 +165,7 @@ namespace Tests
                 Assert.Equal(1L, document[1]);
                 Assert.Equal(new object[] { "Document D-4 has been signed by the counterparty", crm.OwnerId.ToString() },
                     crm.Rows("SELECT SubjectCaption, ContactId FROM Reminding WHERE SubjectId = @p0", document[0]).Single());
-                Assert.Equal(new object[] { sign, sentSigned ? DBNull.Value : certificate }, crm.Rows("SELECT s.Data, s.CertData"
+                Assert.Equal(new object[] { sign, sentSigned || certificates == X509IncludeOption.None ? DBNull.Value : certificate }, crm.Rows("SELECT s.Data, s.CertData"
                     + " FROM SmrFileSignature s JOIN DocumentFile f ON f.Id = s.FileId WHERE f.DocumentId = @p0", document[0]).Single());
             }
         }

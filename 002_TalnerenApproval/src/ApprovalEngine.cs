@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 
@@ -109,22 +110,26 @@ namespace Talneren.Approval
         /// </summary>
         private void StartParallelApprove(IApprovalElement element)
         {
+            List<INode> siblings;
             try
             {
                 // The list is materialised first, so starting elements does not enumerate the live
                 // outputs collection.
-                foreach (var node in element.Inputs[0].Start.Outputs.Select(x => x.End).ToList())
-                {
-                    if (node.Type == NodeType.Action)
-                    {
-                        var el = (IApprovalElement) node;
-                        StartApprovalForElement(el);
-                    }
-                }
+                siblings = element.Inputs[0].Start.Outputs.Select(x => x.End).ToList();
             }
             catch
             {
                 StartApprovalForElement(element);
+                return;
+            }
+
+            foreach (var node in siblings)
+            {
+                if (node.Type == NodeType.Action)
+                {
+                    var el = (IApprovalElement) node;
+                    StartApprovalForElement(el);
+                }
             }
         }
 

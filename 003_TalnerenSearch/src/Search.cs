@@ -84,14 +84,7 @@ namespace Talneren.Search
                                         ON {1} AFTER INSERT
                                         as
                                         BEGIN
-                                        DECLARE @ext nvarchar(100);
-                                        DECLARE @dot_index int;
-                                        select @ext=i.Name from inserted i;	
-                                        SET @ext = REVERSE(@ext);
-                                        SET @dot_index = CHARINDEX('.', @ext);
-                                        SET @ext = SUBSTRING(@ext, 0, @dot_index);
-                                        SET @ext = REVERSE(@ext);
-                                        Update {2} Set Extention = @ext From {3} join inserted on {4}.Id = inserted.Id;
+                                        Update {2} Set Extention = REVERSE(SUBSTRING(REVERSE(inserted.Name),0,CHARINDEX('.',REVERSE(inserted.Name)))) From {3} join inserted on {4}.Id = inserted.Id;
                                         END", QuoteIdentifier(string.Format("AddSearchIndex{0}Trig", tableName)), table, table, table, table);
             try
             {

@@ -56,7 +56,7 @@ namespace Talneren.Search
                 new SearchResultGroup()
                 {
                     Count = searchResult.Results.Count(),
-                    Type = $"DocumentFile",
+                    Type = schemaName == "Lead" ? "FileLead" : $"{schemaName}File",
                     TypeAlias = "File"
                 }
             };

@@ -157,16 +157,15 @@ namespace Talneren.Synerdocs
 		}
 
 		/// <summary>
-		/// Returns the last certificate in the CMS envelope, or null for a null signature;
-		/// malformed data makes Decode throw.
+		/// Returns the signer's certificate from the CMS envelope, or null for a null signature or
+		/// an envelope that does not carry it; malformed data makes Decode throw.
 		/// </summary>
 		private byte[] GetCertBySign(byte[] signBytes)
 		{
 			if (signBytes == null) return null;
 			var signedCms = new SignedCms();
 			signedCms.Decode(signBytes);
-			var collection = signedCms.Certificates;
-			var cert = collection[collection.Count - 1].RawData;
+			var cert = signedCms.SignerInfos[0].Certificate?.RawData;
 			return cert;
 		}
 

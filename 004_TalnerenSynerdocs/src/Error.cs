@@ -9,6 +9,7 @@ namespace Talneren.Synerdocs
 		EmptyInn,
 		FileNotFound,
 		LoginFailed,
-		EmptyOrganization
+		EmptyOrganization,
+		BoxNotFound
 	}
 }

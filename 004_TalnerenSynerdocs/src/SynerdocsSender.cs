@@ -48,7 +48,7 @@ namespace Talneren.Synerdocs
 			try
 			{
 				var synerdocsSettings = _synerdocsSettingsStorage.GetSynerdocsSettings();
-				if (!IsValidSettings(synerdocsSettings))
+				if (synerdocsSettings == null || !IsValidSettings(synerdocsSettings))
 				{
 					return new SendDocumentResult { Success = false, ErrorCode = Error.InCorrectSettings };
 				}
@@ -82,7 +82,10 @@ namespace Talneren.Synerdocs
 				}
 
 				
-				SendMessageWithDocument(synerdocsClient, organizations, documentInfo, needSign);
+				if (!SendMessageWithDocument(synerdocsClient, organizations, documentInfo, needSign))
+				{
+					return new SendDocumentResult { Success = false, ErrorCode = Error.BoxNotFound };
+				}
 				return new SendDocumentResult { Success = true };
 			}
 			catch (ServerException e)
@@ -109,10 +112,10 @@ namespace Talneren.Synerdocs
 
 
 		/// <summary>
-		/// Addresses every organization found; nothing is sent and the CRM link stays unset when
-		/// the account has no mailbox.
+		/// Addresses every organization found; nothing is sent, the CRM link stays unset and false
+		/// is returned when the authenticated user has no mailbox.
 		/// </summary>
-		private void SendMessageWithDocument(Client client, Organization[] organizations, DocumentInfo documentInfo, bool needSign)
+		private bool SendMessageWithDocument(Client client, Organization[] organizations, DocumentInfo documentInfo, bool needSign)
 		{
 			var messageRecipients = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(organizations, x => new MessageRecipient
 			{
@@ -143,7 +146,9 @@ namespace Talneren.Synerdocs
 				// Links the CRM document to the exchange id so imports update it instead of
 				// creating a copy.
 				UpdateDocument(documentInfo.Id, synerdocsDocumentId);
+				return true;
 			}
+			return false;
 		}
 
 

@@ -30,9 +30,10 @@ namespace Talneren.Synerdocs
 			// Owner is a lookup, so its id is read through the related column path.
 			var owner = select.AddColumn("Owner.Id").Name;
 			
-			// GetEntity returns null when the record is missing or hidden by rights, making the
-			// reads below throw.
+			// GetEntity returns null when the record is missing or hidden by rights, and so do
+			// these settings.
 			var entity = select.GetEntity(_userConnection, Constants.SettingsId);
+			if (entity == null) return null;
 			var synerdocsSettings = new SynerdocsSettings
 			{
 				InnColumn = entity.GetTypedColumnValue<string>(innColumn),

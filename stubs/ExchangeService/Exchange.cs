@@ -97,7 +97,8 @@ namespace ExchangeService
         {
             lock (_gate)
             {
-                return new[] { new BoxInfo { Address = AccountOf(Load(), authToken).Box } };
+                var box = AccountOf(Load(), authToken).Box;
+                return box == null ? new BoxInfo[0] : new[] { new BoxInfo { Address = box } };
             }
         }
 
