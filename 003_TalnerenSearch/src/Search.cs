@@ -1,7 +1,6 @@
 using JetBrains.Annotations;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using Terrasoft.Core;
 using Terrasoft.Core.DB;
@@ -50,7 +49,7 @@ namespace Talneren.Search
         /// </summary>
         private void AddFullTextIndex(string tableName, string language, string[] stopList)
         {
-            var addExt = new CustomQuery(_userConnection);
+            var query = new CustomQuery(_userConnection);
             var table = QuoteIdentifier(tableName);
             var languageTerm = FormatLanguageTerm(language);
 
@@ -62,7 +61,7 @@ namespace Talneren.Search
 
             var ftCatalogueName = QuoteIdentifier(string.Format("{0}FTCatalog", tableName));
             var stopListName = QuoteIdentifier(string.Format("{0}StopList", tableName));
-            var createFtStopName = string.Format("CREATE FULLTEXT STOPLIST {0};", stopListName);
+            var createFtStopList = string.Format("CREATE FULLTEXT STOPLIST {0};", stopListName);
             var createFtCatalogue = string.Format("CREATE FULLTEXT CATALOG {0};", ftCatalogueName);
             var ddlCmd = string.Format(@"CREATE UNIQUE INDEX fts_index ON {0}(Id);
 	                                            CREATE FULLTEXT INDEX ON {1}
@@ -88,8 +87,8 @@ namespace Talneren.Search
                                         END", QuoteIdentifier(string.Format("AddSearchIndex{0}Trig", tableName)), table, table, table, table);
             try
             {
-                addExt.SqlText = createExt;
-                addExt.Execute();
+                query.SqlText = createExt;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -97,8 +96,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = fillExt;
-                addExt.Execute();
+                query.SqlText = fillExt;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -106,8 +105,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = createFtStopName;
-                addExt.Execute();
+                query.SqlText = createFtStopList;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -117,9 +116,9 @@ namespace Talneren.Search
             {
                 try
                 {
-                    addExt.SqlText =
+                    query.SqlText =
                         $"ALTER FULLTEXT STOPLIST {stopListName} ADD '{word.Replace("'", "''")}' LANGUAGE {languageTerm};";
-                    addExt.Execute();
+                    query.Execute();
                 }
                 catch (Exception)
                 {
@@ -128,8 +127,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = createFtCatalogue;
-                addExt.Execute();
+                query.SqlText = createFtCatalogue;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -137,8 +136,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = ddlCmd;
-                addExt.Execute();
+                query.SqlText = ddlCmd;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -146,8 +145,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = changeTracking;
-                addExt.Execute();
+                query.SqlText = changeTracking;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -155,8 +154,8 @@ namespace Talneren.Search
 
             try
             {
-                addExt.SqlText = createIndexingTrigger;
-                addExt.Execute();
+                query.SqlText = createIndexingTrigger;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -169,25 +168,25 @@ namespace Talneren.Search
         /// </summary>
         private void RemoveFullTextIndex(string tableName)
         {
-            var removeExt = new CustomQuery(_userConnection);
+            var query = new CustomQuery(_userConnection);
 
             var table = QuoteIdentifier(tableName);
             var removeFtIndex = string.Format("DROP FULLTEXT INDEX ON {0};", table);
             var removeIndex = string.Format("DROP INDEX fts_index ON {0};", table);
 
             var stopListName = QuoteIdentifier(string.Format("{0}StopList", tableName));
-            var dropFtStopName = string.Format("DROP FULLTEXT STOPLIST {0};", stopListName);
+            var dropFtStopList = string.Format("DROP FULLTEXT STOPLIST {0};", stopListName);
 
             var ftCatalogueName = QuoteIdentifier(string.Format("{0}FTCatalog", tableName));
             var removeFtCatalogue = string.Format("DROP FULLTEXT CATALOG {0};", ftCatalogueName);
 
-            var removeExt2 = $"ALTER TABLE {table} DROP COLUMN Extention;";
+            var removeExt = $"ALTER TABLE {table} DROP COLUMN Extention;";
             var dropTrigger = string.Format("DROP TRIGGER {0};", QuoteIdentifier(string.Format("AddSearchIndex{0}Trig", tableName)));
 
             try
             {
-                removeExt.SqlText = removeFtIndex;
-                removeExt.Execute();
+                query.SqlText = removeFtIndex;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -195,8 +194,8 @@ namespace Talneren.Search
 
             try
             {
-                removeExt.SqlText = removeIndex;
-                removeExt.Execute();
+                query.SqlText = removeIndex;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -204,8 +203,8 @@ namespace Talneren.Search
 
             try
             {
-                removeExt.SqlText = dropFtStopName;
-                removeExt.Execute();
+                query.SqlText = dropFtStopList;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -213,8 +212,8 @@ namespace Talneren.Search
 
             try
             {
-                removeExt.SqlText = removeFtCatalogue;
-                removeExt.Execute();
+                query.SqlText = removeFtCatalogue;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -222,8 +221,8 @@ namespace Talneren.Search
 
             try
             {
-                removeExt.SqlText = removeExt2;
-                removeExt.Execute();
+                query.SqlText = removeExt;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -231,8 +230,8 @@ namespace Talneren.Search
 
             try
             {
-                removeExt.SqlText = dropTrigger;
-                removeExt.Execute();
+                query.SqlText = dropTrigger;
+                query.Execute();
             }
             catch (Exception)
             {
@@ -264,9 +263,9 @@ namespace Talneren.Search
                     {
                         var id = reader.GetGuid(0);
                         var parentId = reader.GetGuid(1);
-                        // Throws on a NULL Name, which ends the loop through the catch above.
+                        // Throws on a NULL Name, which ends the loop through the catch below.
                         var name = reader.GetString(2);
-                        var result = new Result()
+                        results.Add(new Result()
                         {
                             Id = id,
                             Parent = new LookupValue()
@@ -276,9 +275,7 @@ namespace Talneren.Search
                             },
                             Name = name,
                             SchemaName = sectionName
-                        };
-
-                        results.Add(result);
+                        });
                     }
                 }
             }
@@ -309,17 +306,13 @@ namespace Talneren.Search
             // The requested section is moved first, so its matches lead the list; the rest keep
             // their stored order. recordCount applies per schema, not to the total.
             var enabledSchemas = settings
-                .Where(s =>
-                {
-                    return s.IsEnabled;
-                })
+                .Where(s => s.IsEnabled)
                 .OrderByDescending(s => s.SchemaName == sectionName)
                 .ToList();
 
             foreach (var schema in enabledSchemas)
             {
-                var results = SearchInSection(query, schema.SchemaName, recordCount);
-                result.Results.AddRange(results);
+                result.Results.AddRange(SearchInSection(query, schema.SchemaName, recordCount));
             }
 
             return result;
@@ -344,8 +337,8 @@ namespace Talneren.Search
                 }
 
                 // Throws if StopList is null.
-                var fillExt = settings.StopList.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
-                AddFullTextIndex(tableName, settings.LanguageCode, fillExt.Distinct().ToArray());
+                var stopWords = settings.StopList.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                AddFullTextIndex(tableName, settings.LanguageCode, stopWords.Distinct().ToArray());
             }
             else
             {
@@ -392,8 +385,7 @@ namespace Talneren.Search
                 .Column(displayColumnName)
                 .From(schema.Name)                
                 .Where("Id").IsEqual(Column.Parameter(id));
-            var value = select.ExecuteScalar<string>();
-            return value;
+            return select.ExecuteScalar<string>();
         }
     }
 }

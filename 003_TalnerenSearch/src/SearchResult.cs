@@ -28,7 +28,7 @@ namespace Talneren.Search
     {
         public bool Success { get; set; }
         /// <summary>
-        /// Search as shown never sets this; it stays at the default NotIndex even when Success is
+        /// Search never sets this; it stays at the default NotIndex even when Success is
         /// true.
         /// </summary>
         public SearchError  Error { get; set; }

@@ -2,7 +2,6 @@ using JetBrains.Annotations;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Talneren.Search
 {
@@ -31,7 +30,7 @@ namespace Talneren.Search
 
             foreach (var result in searchResult.Results)
             {
-                var item = new GlobalSearchResultData()
+                globalSearchResult.Data.Add(new GlobalSearchResultData()
                 {
                     EntityName = result.SchemaName == "Lead" ? "FileLead" : $"{result.SchemaName}File",
                     Id = result.Id,
@@ -41,8 +40,7 @@ namespace Talneren.Search
                         { "Name", result.Name },
                         { "Type", new LookupValue() { Value = Guid.Parse("529bc2f8-0ee0-df11-971b-001d60e938c6"), DisplayValue = "Файл" } },
                         { result.SchemaName, result.Parent} }
-                };
-                globalSearchResult.Data.Add(item);
+                });
             }
 
             return globalSearchResult;
@@ -55,7 +53,7 @@ namespace Talneren.Search
             {
                 new SearchResultGroup()
                 {
-                    Count = searchResult.Results.Count(),
+                    Count = searchResult.Results.Count,
                     Type = schemaName == "Lead" ? "FileLead" : $"{schemaName}File",
                     TypeAlias = "File"
                 }

@@ -2,10 +2,6 @@ using JetBrains.Annotations;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Linq.Expressions;
-using System.Text;
 using Terrasoft.Core.DB;
 using Terrasoft.Core;
 
@@ -66,9 +62,8 @@ namespace Talneren.Search
 
             // Settings JSON is parsed only after it is stored, so a malformed string is saved and
             // then throws here, before any index work is done.
-            var deserializeObject = JsonConvert.DeserializeObject<SearchSettings>(settings);
-            var bpmFullTextSearchEngine = new BpmFullTextSearchEngine(userConnection);
-            bpmFullTextSearchEngine.ApplySettings(deserializeObject, isUpdate);
+            var searchSettings = JsonConvert.DeserializeObject<SearchSettings>(settings);
+            new BpmFullTextSearchEngine(userConnection).ApplySettings(searchSettings, isUpdate);
         }
 
         /// <summary>
@@ -89,24 +84,23 @@ namespace Talneren.Search
         /// </summary>
         public static List<SearchSettings> LoadSettings(UserConnection userConnection)
         {
-            var searchSettingses = new List<SearchSettings>();
-            var querty = new Select(userConnection)
+            var allSettings = new List<SearchSettings>();
+            var select = new Select(userConnection)
                 .Column("Data")
                 .From(Constants.SettingsTableName);
 
             using (var dbExecutor = userConnection.EnsureDBConnection())
             {
-                using (var reader = querty.ExecuteReader(dbExecutor))
+                using (var reader = select.ExecuteReader(dbExecutor))
                 {
                     while (reader.Read())
                     {
-                        var settings = JsonConvert.DeserializeObject<SearchSettings>(reader.GetString(0));
-                        searchSettingses.Add(settings);
+                        allSettings.Add(JsonConvert.DeserializeObject<SearchSettings>(reader.GetString(0)));
                     }
                 }
             }
 
-            return searchSettingses;
+            return allSettings;
         }
     }
 }
