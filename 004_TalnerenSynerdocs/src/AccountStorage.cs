@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using Midway.ObjectModel;
 using Terrasoft.Core;
 using Terrasoft.Core.DB;

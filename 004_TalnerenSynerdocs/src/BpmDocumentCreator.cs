@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.Pkcs;
-using System.Security.Cryptography.X509Certificates;
 using Terrasoft.Common;
 using Terrasoft.Core;
 using Terrasoft.Core.Configuration;
@@ -109,11 +108,11 @@ namespace Talneren.Synerdocs
 		/// Matches by exchange id, not CRM id, so every CRM document linked to that exchange
 		/// document is flagged.
 		/// </summary>
-		private void UpdateDocument(Guid documentId)
+		private void UpdateDocument(Guid synerdocsDocumentId)
 		{
 			var query = new Update(_userConnection, "Document")
 					.Set("SignedInSynerdocs", Column.Parameter(true))
-					.Where("SynerdocsDocumentId").IsEqual(Column.Parameter(documentId)) as Query;
+					.Where("SynerdocsDocumentId").IsEqual(Column.Parameter(synerdocsDocumentId)) as Query;
 			query.Execute();
 		}
 
@@ -151,8 +150,7 @@ namespace Talneren.Synerdocs
 
 			foreach (var sign in document.File.Signs)
 			{
-				var cert = GetCertBySign(sign.Raw);
-				CreateFileSign(document.File.Id, sign.Raw, cert);
+				CreateFileSign(document.File.Id, sign.Raw, GetCertBySign(sign.Raw));
 			}
 		}
 
@@ -165,13 +163,12 @@ namespace Talneren.Synerdocs
 			if (signBytes == null) return null;
 			var signedCms = new SignedCms();
 			signedCms.Decode(signBytes);
-			var cert = signedCms.SignerInfos[0].Certificate?.RawData;
-			return cert;
+			return signedCms.SignerInfos[0].Certificate?.RawData;
 		}
 
-		string GetLczStringValue(string schema, string lczName) {
-				var lossString = "LocalizableStrings." + lczName + ".Value";
-				var localizableString = new LocalizableString(_userConnection.Workspace.ResourceStorage, schema, lossString);
+		string GetLczStringValue(string schemaName, string lczName) {
+				var resourceKey = "LocalizableStrings." + lczName + ".Value";
+				var localizableString = new LocalizableString(_userConnection.Workspace.ResourceStorage, schemaName, resourceKey);
 				// Falls back to the default culture when the current culture has no translation.
 				return localizableString.Value ?? localizableString.GetCultureValue(GeneralResourceStorage.DefCulture, false);
 		}

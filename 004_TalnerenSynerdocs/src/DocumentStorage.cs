@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using Terrasoft.Core;
 using Terrasoft.Core.DB;
 
@@ -27,8 +26,7 @@ namespace Talneren.Synerdocs
 				.Where("Id").IsEqual(Column.Parameter(documentId));
 			// Number is null when no document has this id; the returned object still carries the
 			// id.
-			var number = selectNumber.ExecuteScalar<string>();
-			documentInfo.Number = number;
+			documentInfo.Number = selectNumber.ExecuteScalar<string>();
 			documentInfo.Id = documentId;
 			
 			var fileSelect = new Select(_userConnection)
@@ -64,11 +62,9 @@ namespace Talneren.Synerdocs
 		/// </summary>
 		public DocumentInfo GetDocumentWithSigns(Guid documentId)
 		{
-			var signStorage = new SignStorage(_userConnection);
 			var document = GetDocument(documentId);
 			if (document.File == null) return document;
-			var fileSigns = signStorage.GetSignForFile(document.File.Id, documentId);
-			document.File.Signs = fileSigns;
+			document.File.Signs = new SignStorage(_userConnection).GetSignsForFile(document.File.Id, documentId);
 			return document;
 		}
 		
@@ -94,15 +90,14 @@ namespace Talneren.Synerdocs
 				{
 					while (dataReader.Read())
 					{
-						var synerdocsDocument = new DocumentInfo
+						synerdocsDocuments.Add(new DocumentInfo
 						{
 							SynerdocsId = dataReader.GetGuid(0),
 							Id = dataReader.GetGuid(1),
 							SignedInSynerdocs = dataReader.GetBoolean(2),
 							OwnerId = dataReader.GetGuid(3),
 							Number = dataReader.GetString(4)
-						};
-						synerdocsDocuments.Add(synerdocsDocument);
+						});
 					}
 				}
 			}

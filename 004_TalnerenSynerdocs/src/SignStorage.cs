@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using Midway.ObjectModel;
 using Terrasoft.Core;
 using Terrasoft.Core.DB;
@@ -14,14 +13,14 @@ namespace Talneren.Synerdocs
 	internal class SignStorage
 	{
 		private readonly UserConnection _userConnection;
-		public SignStorage(UserConnection uc)
+		public SignStorage(UserConnection userConnection)
 		{
-			_userConnection = uc;
+			_userConnection = userConnection;
 		}
 		/// <summary>
 		/// The document id is only copied onto each Sign and plays no part in the query.
 		/// </summary>
-		public List<Sign> GetSignForFile(Guid fileId, Guid documentId)
+		public List<Sign> GetSignsForFile(Guid fileId, Guid documentId)
 		{
 			var signs = new List<Sign>();
 			var select = new Select(_userConnection)
@@ -35,13 +34,12 @@ namespace Talneren.Synerdocs
 				{
 					while (dataReader.Read())
 					{
-						var sign = new Sign
+						signs.Add(new Sign
 						{
 							Id = dataReader.GetGuid(0).ToString(),
 							Raw = (byte[])dataReader[1],
 							DocumentId = documentId.ToString()
-						};
-						signs.Add(sign);
+						});
 					}
 				}
 			}

@@ -46,9 +46,8 @@ namespace Talneren.Synerdocs
 			if (docContent == null) return null;
 
 			var account = _client.GetInnKppNameByBoxId(doc.MessageFrom);
-			var signs = fullDocumentInfo.Signs;
 			
-			var synerdocsDocument = new DocumentInfo
+			return new DocumentInfo
 			{
 				SynerdocsId = Guid.Parse(fullDocumentInfo.Document.Id),
 				Account = account,
@@ -59,12 +58,11 @@ namespace Talneren.Synerdocs
 				File = new FileInfo
 				{
 					Content = docContent, 
-					Signs = signs.ToList(),
+					Signs = fullDocumentInfo.Signs.ToList(),
 					FileName = doc.Name,
 					Id = Guid.NewGuid()
 				} 
 			};
-			return synerdocsDocument;
 		}
 
 		private List<DocumentInfo> GetSynerdocsDocuments(List<DocumentListEntry> docs)
@@ -85,24 +83,23 @@ namespace Talneren.Synerdocs
 		/// Returns null when the account has no mailbox, and pages ten entries at a time until
 		/// Total is reached.
 		/// </summary>
-		public List<DocumentInfo> GetAllSynerdocsDocuments(int uploadForLastDaysColumn, bool inCome = true)
+		public List<DocumentInfo> GetAllSynerdocsDocuments(int uploadForLastDays, bool incoming = true)
 		{
-			var boxes = _client.GetBoxes();
-			var firstBox = boxes.FirstOrDefault();
+			var firstBox = _client.GetBoxes().FirstOrDefault();
 			if (firstBox == null) return null;
 			var synerdocsDocs = new List<DocumentListEntry>();
 			_currentBox = firstBox.Address;
 			int numDocs;
 			var startIndex = 0;
 			// Example: 7 days back from now gives the lower date bound of the listing.
-			var dateFrom = DateTime.Now.AddDays(-1 * uploadForLastDaysColumn);
+			var dateFrom = DateTime.Now.AddDays(-uploadForLastDays);
 
 			do
 			{
 				var docs = _client.GetDocumentList(new DocumentListOptions()
 				{
-					BoxTo = inCome ? _currentBox : null,
-					BoxFrom = inCome ? null : _currentBox,
+					BoxTo = incoming ? _currentBox : null,
+					BoxFrom = incoming ? null : _currentBox,
 					First = startIndex,
 					Max = 10,
 					From = dateFrom
@@ -112,8 +109,7 @@ namespace Talneren.Synerdocs
 				startIndex += 10;
 			} while (numDocs > startIndex);
 			
-			var synerdocsDocuments = GetSynerdocsDocuments(synerdocsDocs);
-			return synerdocsDocuments;
+			return GetSynerdocsDocuments(synerdocsDocs);
 		}
 	}
 }

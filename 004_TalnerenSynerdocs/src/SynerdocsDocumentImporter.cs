@@ -11,14 +11,14 @@ namespace Talneren.Synerdocs
 	{
 		private readonly SynerdocsSettingsStorage _synerdocsSettingsStorage;
 		private readonly DocumentStorage _documentStorage;
-		private readonly BpmDocumentCreator _bpmClient;
+		private readonly BpmDocumentCreator _documentCreator;
 
 		public SynerdocsDocumentImporter(UserConnection userConnection,
 			IDocumentFileFactory documentFileFactory)
 		{
 			_synerdocsSettingsStorage = new SynerdocsSettingsStorage(userConnection);
 			_documentStorage = new DocumentStorage(userConnection);
-			_bpmClient = new BpmDocumentCreator(userConnection, documentFileFactory);
+			_documentCreator = new BpmDocumentCreator(userConnection, documentFileFactory);
 		}
 
 		public void Import()
@@ -36,10 +36,10 @@ namespace Talneren.Synerdocs
 				var bpmDocuments = _documentStorage.GetSynerdocsDocuments();
 				// A null result when no mailbox exists makes InsertDocuments throw in its loop.
 				var incomingDocuments = synerdocsClient.GetAllSynerdocsDocuments(synerdocsSettings.UploadForLastDays, true);
-				_bpmClient.InsertDocuments(incomingDocuments, bpmDocuments, synerdocsSettings.Owner);
+				_documentCreator.InsertDocuments(incomingDocuments, bpmDocuments, synerdocsSettings.Owner);
 
 				var outgoingDocuments = synerdocsClient.GetAllSynerdocsDocuments(synerdocsSettings.UploadForLastDays, false);
-				_bpmClient.InsertDocuments(outgoingDocuments, bpmDocuments, synerdocsSettings.Owner);
+				_documentCreator.InsertDocuments(outgoingDocuments, bpmDocuments, synerdocsSettings.Owner);
 			}
 		}
 	}

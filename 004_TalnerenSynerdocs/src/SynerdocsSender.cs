@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using Midway.ObjectModel;
 using Midway.ObjectModel.Exceptions;
@@ -6,7 +7,6 @@ using Midway.ServiceClient;
 using Terrasoft.Core;
 using Terrasoft.Core.Configuration;
 using Terrasoft.Core.DB;
-using FileInfo = Midway.ObjectModel.FileInfo;
 
 namespace Talneren.Synerdocs
 {
@@ -94,8 +94,7 @@ namespace Talneren.Synerdocs
 				// For this error only the text before the first comma is kept as the message.
 				if (e.Code == ServiceErrorCode.BadPriorSignaturesValues)
 				{
-					var splitInfo = e.Message.Split(',');
-					message = splitInfo[0];
+					message = e.Message.Split(',')[0];
 				}
 				else
 				{
@@ -117,12 +116,11 @@ namespace Talneren.Synerdocs
 		/// </summary>
 		private bool SendMessageWithDocument(Client client, Organization[] organizations, DocumentInfo documentInfo, bool needSign)
 		{
-			var messageRecipients = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(organizations, x => new MessageRecipient
+			var messageRecipients = organizations.Select(x => new MessageRecipient
 			{
 				OrganizationBoxId = x.BoxAddress
-			}));
-			var boxesList = client.GetBoxes();
-			var firstBox = System.Linq.Enumerable.FirstOrDefault(boxesList);
+			}).ToArray();
+			var firstBox = client.GetBoxes().FirstOrDefault();
 
 			if (firstBox != null)
 			{
@@ -142,7 +140,7 @@ namespace Talneren.Synerdocs
 				// Stored signatures force a signed message; otherwise an unsigned one is sent.
 				var synerdocsDocumentId = documentInfo.File.Signs != null
 					? SendSignedMessage(client, documentInfo, currentBox, document, messageRecipients)
-					: SendMessage(client, currentBox, document, messageRecipients);
+					: SendUnsignedMessage(client, currentBox, document, messageRecipients);
 				// Links the CRM document to the exchange id so imports update it instead of
 				// creating a copy.
 				UpdateDocument(documentInfo.Id, synerdocsDocumentId);
@@ -165,11 +163,10 @@ namespace Talneren.Synerdocs
 			
 			// Uses the first returned document id, which matches the single document in the
 			// message.
-			var synerdocsId = client.SendMessage(message).DocumentIds[0].ServiceId;
-			return Guid.Parse(synerdocsId);
+			return Guid.Parse(client.SendMessage(message).DocumentIds[0].ServiceId);
 		}
 		
-		private Guid SendMessage(Client client, string currentBox, Document document, MessageRecipient[] recipients)
+		private Guid SendUnsignedMessage(Client client, string currentBox, Document document, MessageRecipient[] recipients)
 		{
 			var message = new UnsignedMessage()
 			{
@@ -178,8 +175,7 @@ namespace Talneren.Synerdocs
 				Recipients = recipients
 			};
 			
-			var synerdocsId = client.SendUnsignedMessage(message).DocumentIds[0].ServiceId;
-			return Guid.Parse(synerdocsId);
+			return Guid.Parse(client.SendUnsignedMessage(message).DocumentIds[0].ServiceId);
 		}
 		
 		

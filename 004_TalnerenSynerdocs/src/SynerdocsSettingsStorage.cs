@@ -34,7 +34,7 @@ namespace Talneren.Synerdocs
 			// these settings.
 			var entity = select.GetEntity(_userConnection, Constants.SettingsId);
 			if (entity == null) return null;
-			var synerdocsSettings = new SynerdocsSettings
+			return new SynerdocsSettings
 			{
 				InnColumn = entity.GetTypedColumnValue<string>(innColumn),
 				KppColumn = entity.GetTypedColumnValue<string>(kppColumn),
@@ -45,7 +45,6 @@ namespace Talneren.Synerdocs
 				Owner = entity.GetTypedColumnValue<Guid>(owner),
 				UploadForLastDays = entity.GetTypedColumnValue<int>(uploadForLastDays)
 			};
-			return synerdocsSettings;
 		}
 	}
 }
