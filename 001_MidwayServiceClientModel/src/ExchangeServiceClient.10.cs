@@ -683,8 +683,6 @@ namespace Midway.ServiceClient.Model {
         
         private object[] OnEndRegister(System.IAsyncResult result) {
             Midway.ObjectModel.RegisterResult retVal = this.EndRegister(result);
-            // Register has a begin step and an end step here. The results array still carries the
-            // return value at index 0, in the same shape as the other operations.
             return new object[] {
                     retVal};
         }

@@ -52,8 +52,8 @@ namespace Midway.ServiceClient.Model {
         private System.IAsyncResult OnBeginAcceptRegulation(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string authToken = ((string)(inValues[0]));
             string boxId = ((string)(inValues[1]));
-            bool asValue = ((bool)(inValues[2]));
-            return this.BeginAcceptRegulation(authToken, boxId, asValue, callback, asyncState);
+            bool acceptRegulation = ((bool)(inValues[2]));
+            return this.BeginAcceptRegulation(authToken, boxId, acceptRegulation, callback, asyncState);
         }
         
         private object[] OnEndAcceptRegulation(System.IAsyncResult result) {

@@ -375,7 +375,7 @@ namespace Midway.ServiceClient.Model {
         
         /// <summary>
         /// The request type is named TransportWaybillCargoReceivedParsingRequest, without "Title",
-        /// while the response type keeps "Title". Use the names as they stand.
+        /// while the response type keeps "Title".
         /// </summary>
         public Midway.ObjectModel.TransportWaybillCargoReceivedTitleParsingResponse ParseTransportWaybillCargoReceivedTitle(Midway.ObjectModel.UserOperationCredentials credentials, Midway.ObjectModel.TransportWaybillCargoReceivedParsingRequest request) {
             return base.Channel.ParseTransportWaybillCargoReceivedTitle(credentials, request);

@@ -93,7 +93,7 @@ namespace Midway.ServiceClient.Model {
         /// <returns>Сгенерированная XML-часть документа. Это документ ДПИ, в котором в виде вложений находятся XML-вариант документа и 
         /// печатное представление документа в формате PDF. </returns>
         public Midway.ObjectModel.GeneratedContent GenerateGeneralTransferBuyer(string authToken, string boxId, string documentId, Midway.ObjectModel.GeneralTransferBuyer model, Midway.ObjectModel.DocumentGenerationOptions options) {
-            // Base.Channel opens the channel on first use. Faults from the server surface here as
+            // base.Channel opens the channel on first use. Faults from the server surface here as
             // exceptions to the caller.
             return base.Channel.GenerateGeneralTransferBuyer(authToken, boxId, documentId, model, options);
         }

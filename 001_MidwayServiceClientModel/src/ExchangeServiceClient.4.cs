@@ -13,9 +13,9 @@ namespace Midway.ServiceClient.Model
 			// InvokeAsync hands back the array built in UpdateEmployeePersonalInfoAsync, so index
 			// 0 must stay the credentials and index 1 the request. Reordering either side makes
 			// these casts throw InvalidCastException.
-			var index = (EmployeeOperationCredentials)inValues[0];
+			var credentials = (EmployeeOperationCredentials)inValues[0];
 			var personalInfoUpdatingRequest = (PersonalInfoUpdatingRequest)inValues[1];
-			return BeginUpdateEmployeePersonalInfo(index, personalInfoUpdatingRequest, callback, asyncState);
+			return BeginUpdateEmployeePersonalInfo(credentials, personalInfoUpdatingRequest, callback, asyncState);
 		}
 
 		/// <summary>
@@ -109,9 +109,9 @@ namespace Midway.ServiceClient.Model
 		{
 			// Indexes match the array built in UpdateEmployeeCertificateAsync: credentials first,
 			// request second.
-			var index = (EmployeeOperationCredentials)inValues[0];
+			var credentials = (EmployeeOperationCredentials)inValues[0];
 			var certificateUpdatingRequest = (CertificateUpdatingRequest)inValues[1];
-			return BeginUpdateEmployeeCertificate(index, certificateUpdatingRequest, callback, asyncState);
+			return BeginUpdateEmployeeCertificate(credentials, certificateUpdatingRequest, callback, asyncState);
 		}
 
 		private object[] OnEndUpdateEmployeeCertificate(IAsyncResult result)
@@ -177,9 +177,9 @@ namespace Midway.ServiceClient.Model
 		{
 			// Indexes match the array built in UpdatePasswordAsync: credentials first, request
 			// second.
-			var index = (EmployeeOperationCredentials)inValues[0];
+			var credentials = (EmployeeOperationCredentials)inValues[0];
 			var passwordUpdatingRequest = (PasswordUpdatingRequest)inValues[1];
-			return BeginUpdatePassword(index, passwordUpdatingRequest, callback, asyncState);
+			return BeginUpdatePassword(credentials, passwordUpdatingRequest, callback, asyncState);
 		}
 
 		private object[] OnEndUpdatePassword(IAsyncResult result)
@@ -314,9 +314,9 @@ namespace Midway.ServiceClient.Model
 		{
 			// Indexes match the array built in MoveDraftMessageV2Async: credentials first,
 			// settings second.
-			var index = (EmployeeOperationCredentials)inValues[0];
+			var credentials = (EmployeeOperationCredentials)inValues[0];
 			var draftMessageMovingSettings = (DraftMessageMovingSettings)inValues[1];
-			return BeginMoveDraftMessageV2(index, draftMessageMovingSettings, callback, asyncState);
+			return BeginMoveDraftMessageV2(credentials, draftMessageMovingSettings, callback, asyncState);
 		}
 
 		private object[] OnEndMoveDraftMessageV2(IAsyncResult result)
@@ -380,9 +380,9 @@ namespace Midway.ServiceClient.Model
 		{
 			// The cast is to UserOperationCredentials, matching the array built in
 			// GetEnumValuesAsync.
-			var index = (UserOperationCredentials)inValues[0];
+			var credentials = (UserOperationCredentials)inValues[0];
 			var enumValuesRequest = (EnumValuesRequest)inValues[1];
-			return BeginGetEnumValues(index, enumValuesRequest, callback, asyncState);
+			return BeginGetEnumValues(credentials, enumValuesRequest, callback, asyncState);
 		}
 
 		private object[] OnEndGetEnumValues(IAsyncResult result)
@@ -443,9 +443,9 @@ namespace Midway.ServiceClient.Model
 		{
 			// Indexes match the array built in PrintDocumentAsync: credentials first, request
 			// second.
-			var index = (EmployeeOperationCredentials)inValues[0];
+			var credentials = (EmployeeOperationCredentials)inValues[0];
 			var documentPrintingRequest = (DocumentPrintingRequest)inValues[1];
-			return BeginPrintDocument(index, documentPrintingRequest, callback, asyncState);
+			return BeginPrintDocument(credentials, documentPrintingRequest, callback, asyncState);
 		}
 
 		private object[] OnEndPrintDocument(IAsyncResult result)

@@ -22,10 +22,7 @@ namespace Midway.ServiceClient.Model {
             string authToken = ((string)(inValues[0]));
             string boxId = ((string)(inValues[1]));
             Midway.ObjectModel.Common.FetchingSettings settings = ((Midway.ObjectModel.Common.FetchingSettings)(inValues[2]));
-            // Calls through the interface cast so that the explicit or public Begin method on this
-            // class is used rather than going straight to the channel, keeping one path for all
-            // asynchronous begins.
-            return ((IExchangeService)(this)).BeginGetDraftMessageList(authToken, boxId, settings, callback, asyncState);
+            return this.BeginGetDraftMessageList(authToken, boxId, settings, callback, asyncState);
         }
         
         /// <summary>
@@ -33,7 +30,7 @@ namespace Midway.ServiceClient.Model {
         /// stay at index 0.
         /// </summary>
         private object[] OnEndGetDraftMessageList(System.IAsyncResult result) {
-            Midway.ObjectModel.DraftMessageSearchResult retVal = ((IExchangeService)(this)).EndGetDraftMessageList(result);
+            Midway.ObjectModel.DraftMessageSearchResult retVal = this.EndGetDraftMessageList(result);
             return new object[] {
                     retVal};
         }
@@ -112,7 +109,7 @@ namespace Midway.ServiceClient.Model {
         private System.IAsyncResult OnBeginGetDraftMessageCount(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string authToken = ((string)(inValues[0]));
             string boxId = ((string)(inValues[1]));
-            return ((IExchangeService)(this)).BeginGetDraftMessageCount(authToken, boxId, callback, asyncState);
+            return this.BeginGetDraftMessageCount(authToken, boxId, callback, asyncState);
         }
         
         /// <summary>
@@ -120,7 +117,7 @@ namespace Midway.ServiceClient.Model {
         /// object arrays; the event args unbox it from index 0.
         /// </summary>
         private object[] OnEndGetDraftMessageCount(System.IAsyncResult result) {
-            int retVal = ((IExchangeService)(this)).EndGetDraftMessageCount(result);
+            int retVal = this.EndGetDraftMessageCount(result);
             return new object[] {
                     retVal};
         }
@@ -184,11 +181,11 @@ namespace Midway.ServiceClient.Model {
         private System.IAsyncResult OnBeginGetDraftDocumentContent(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string authToken = ((string)(inValues[0]));
             string documentId = ((string)(inValues[1]));
-            return ((IExchangeService)(this)).BeginGetDraftDocumentContent(authToken, documentId, callback, asyncState);
+            return this.BeginGetDraftDocumentContent(authToken, documentId, callback, asyncState);
         }
         
         private object[] OnEndGetDraftDocumentContent(System.IAsyncResult result) {
-            byte[] retVal = ((IExchangeService)(this)).EndGetDraftDocumentContent(result);
+            byte[] retVal = this.EndGetDraftDocumentContent(result);
             return new object[] {
                     retVal};
         }
@@ -249,11 +246,11 @@ namespace Midway.ServiceClient.Model {
         private System.IAsyncResult OnBeginGetDraftDocumentCard(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string authToken = ((string)(inValues[0]));
             string documentId = ((string)(inValues[1]));
-            return ((IExchangeService)(this)).BeginGetDraftDocumentCard(authToken, documentId, callback, asyncState);
+            return this.BeginGetDraftDocumentCard(authToken, documentId, callback, asyncState);
         }
         
         private object[] OnEndGetDraftDocumentCard(System.IAsyncResult result) {
-            byte[] retVal = ((IExchangeService)(this)).EndGetDraftDocumentCard(result);
+            byte[] retVal = this.EndGetDraftDocumentCard(result);
             return new object[] {
                     retVal};
         }
@@ -312,11 +309,11 @@ namespace Midway.ServiceClient.Model {
             string authToken = ((string)(inValues[0]));
             string boxId = ((string)(inValues[1]));
             string documentId = ((string)(inValues[2]));
-            return ((IExchangeService)(this)).BeginGenerateInvoiceReceipt(authToken, boxId, documentId, callback, asyncState);
+            return this.BeginGenerateInvoiceReceipt(authToken, boxId, documentId, callback, asyncState);
         }
         
         private object[] OnEndGenerateInvoiceReceipt(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateInvoiceReceipt(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateInvoiceReceipt(result);
             return new object[] {
                     retVal};
         }
@@ -378,11 +375,11 @@ namespace Midway.ServiceClient.Model {
             string boxId = ((string)(inValues[1]));
             string documentId = ((string)(inValues[2]));
             string certThumbprint = ((string)(inValues[3]));
-            return ((IExchangeService)(this)).BeginGenerateInvoiceReceiptV2(authToken, boxId, documentId, certThumbprint, callback, asyncState);
+            return this.BeginGenerateInvoiceReceiptV2(authToken, boxId, documentId, certThumbprint, callback, asyncState);
         }
         
         private object[] OnEndGenerateInvoiceReceiptV2(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateInvoiceReceiptV2(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateInvoiceReceiptV2(result);
             return new object[] {
                     retVal};
         }
@@ -445,11 +442,11 @@ namespace Midway.ServiceClient.Model {
             string boxId = ((string)(inValues[1]));
             string documentId = ((string)(inValues[2]));
             string text = ((string)(inValues[3]));
-            return ((IExchangeService)(this)).BeginGenerateInvoiceAmendmentRequest(authToken, boxId, documentId, text, callback, asyncState);
+            return this.BeginGenerateInvoiceAmendmentRequest(authToken, boxId, documentId, text, callback, asyncState);
         }
         
         private object[] OnEndGenerateInvoiceAmendmentRequest(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateInvoiceAmendmentRequest(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateInvoiceAmendmentRequest(result);
             return new object[] {
                     retVal};
         }
@@ -510,11 +507,11 @@ namespace Midway.ServiceClient.Model {
             string documentId = ((string)(inValues[2]));
             string certThumbprint = ((string)(inValues[3]));
             string text = ((string)(inValues[4]));
-            return ((IExchangeService)(this)).BeginGenerateInvoiceAmendmentRequestV2(authToken, boxId, documentId, certThumbprint, text, callback, asyncState);
+            return this.BeginGenerateInvoiceAmendmentRequestV2(authToken, boxId, documentId, certThumbprint, text, callback, asyncState);
         }
         
         private object[] OnEndGenerateInvoiceAmendmentRequestV2(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateInvoiceAmendmentRequestV2(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateInvoiceAmendmentRequestV2(result);
             return new object[] {
                     retVal};
         }
@@ -577,11 +574,11 @@ namespace Midway.ServiceClient.Model {
             string authToken = ((string)(inValues[0]));
             string boxId = ((string)(inValues[1]));
             string documentId = ((string)(inValues[2]));
-            return ((IExchangeService)(this)).BeginGenerateDeliveryConfirmation(authToken, boxId, documentId, callback, asyncState);
+            return this.BeginGenerateDeliveryConfirmation(authToken, boxId, documentId, callback, asyncState);
         }
         
         private object[] OnEndGenerateDeliveryConfirmation(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateDeliveryConfirmation(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateDeliveryConfirmation(result);
             return new object[] {
                     retVal};
         }
@@ -642,11 +639,11 @@ namespace Midway.ServiceClient.Model {
             string boxId = ((string)(inValues[1]));
             string documentId = ((string)(inValues[2]));
             string certThumbprint = ((string)(inValues[3]));
-            return ((IExchangeService)(this)).BeginGenerateDeliveryConfirmationV2(authToken, boxId, documentId, certThumbprint, callback, asyncState);
+            return this.BeginGenerateDeliveryConfirmationV2(authToken, boxId, documentId, certThumbprint, callback, asyncState);
         }
         
         private object[] OnEndGenerateDeliveryConfirmationV2(System.IAsyncResult result) {
-            Midway.ObjectModel.NamedContent retVal = ((IExchangeService)(this)).EndGenerateDeliveryConfirmationV2(result);
+            Midway.ObjectModel.NamedContent retVal = this.EndGenerateDeliveryConfirmationV2(result);
             return new object[] {
                     retVal};
         }
