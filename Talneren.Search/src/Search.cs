@@ -346,7 +346,7 @@ namespace Talneren.Search
             }
         }
 
-        private string GetFileTableName(string sectionName)
+        internal static string GetFileTableName(string sectionName)
         {
             if (sectionName == "Lead")
             {

@@ -32,7 +32,7 @@ namespace Talneren.Search
             {
                 globalSearchResult.Data.Add(new GlobalSearchResultData()
                 {
-                    EntityName = result.SchemaName == "Lead" ? "FileLead" : $"{result.SchemaName}File",
+                    EntityName = BpmFullTextSearchEngine.GetFileTableName(result.SchemaName),
                     Id = result.Id,
                     FoundColumns = new FoundColumns() { Name = new List<string>() },
                     ColumnValues = new Dictionary<string, object>() {
@@ -54,7 +54,7 @@ namespace Talneren.Search
                 new SearchResultGroup()
                 {
                     Count = searchResult.Results.Count,
-                    Type = schemaName == "Lead" ? "FileLead" : $"{schemaName}File",
+                    Type = BpmFullTextSearchEngine.GetFileTableName(schemaName),
                     TypeAlias = "File"
                 }
             };
